@@ -1,0 +1,74 @@
+using UnityEngine;
+
+/// <summary>
+/// Static clipboard facade. The board is created on first use and reused, and this getter always
+/// builds AndroidBoard.
+/// </summary>
+public class UniClipboard
+{
+    static IBoard _board;
+
+    static IBoard board
+    {
+        get
+        {
+            if (_board == null)
+            {
+                _board = new AndroidBoard();
+            }
+
+            return _board;
+        }
+    }
+
+    public static void SetText(string str)
+    {
+        Debug.Log("SetText");
+        board.SetText(str);
+    }
+
+    public static string GetText()
+    {
+        return board.GetText();
+    }
+}
+
+interface IBoard
+{
+    void SetText(string str);
+    string GetText();
+}
+class EditorBoard : IBoard
+{
+
+    public void SetText(string str)
+    {
+        // This is Unity's system clipboard buffer.
+        GUIUtility.systemCopyBuffer = str;
+    }
+    public string GetText()
+    {
+        return GUIUtility.systemCopyBuffer;
+    }
+}
+
+class AndroidBoard : IBoard
+{
+
+    /// <summary>
+    /// Binds the named Java class when the board is constructed. That needs the Android runtime and
+    /// the class in the build.
+    /// </summary>
+    AndroidJavaClass cb = new AndroidJavaClass("jp.ne.donuts.uniclipboard.Clipboard");
+
+    public void SetText(string str)
+    {
+        Debug.Log("Set Text At AndroidBoard: " + str);
+        cb.CallStatic("setText", str);
+    }
+    public string GetText()
+    {
+        
+        return cb.CallStatic<string>("getText");
+    }
+}
