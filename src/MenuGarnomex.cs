@@ -40,7 +40,7 @@ public class MenuGarnomex : MonoBehaviour
 
     public void CompartilharWhats()
     {
-        AndroidSocialGate.StartShareIntent("Compartir en Facebook", "Hola Maestro. Pruebe el sistema automático de loto para D&D 5e:\n https://play.google.com/store/apps/details?id=com.Garnomex.LootES", "whatsapp");
+        AndroidSocialGate.StartShareIntent("Compartir en WhatsApp", "Hola Maestro. Pruebe el sistema automático de loto para D&D 5e:\n https://play.google.com/store/apps/details?id=com.Garnomex.LootES", "whatsapp");
     }
 
     public void CompartilharFace()
@@ -65,7 +65,7 @@ public class MenuGarnomex : MonoBehaviour
 
 	public void CompartilharSMS()
 	{
-		AndroidSocialGate.StartShareIntent("Hola Maestro. Pruebe el sistema automático de loto para D&D 5e:\n https://play.google.com/store/apps/details?id=com.Garnomex.LootES", "message",string.Empty);
+		AndroidSocialGate.StartShareIntent("Compartir en SMS", "Hola Maestro. Pruebe el sistema automático de loto para D&D 5e:\n https://play.google.com/store/apps/details?id=com.Garnomex.LootES", "message");
 	}
 
 	public void CompartilharGooglePlus()

@@ -1778,7 +1778,7 @@ public class ScrollScript : MonoBehaviour
                         ScrollSpell = "Glifo custodio";
                         break;
                     case 8: //spellBardoIDTerceiroNivel 8
-                        ScrollSpell = "Hablar con los animales";
+                        ScrollSpell = "Hablar con las plantas";
                         break;
                     case 9: //spellBardoIDTerceiroNivel 9
                         ScrollSpell = "Hablar con los muertos";

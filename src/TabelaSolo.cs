@@ -50,8 +50,7 @@ public class TabelaSolo : MonoBehaviour
 
     /// <summary>
     /// Only the exact, case-sensitive codes "EN" and "ES" get their own labels. Any other code,
-    /// including null, falls to default. In the default set, silver and platinum both print "PP".
-    /// ES separates them with "PPT".
+    /// including null, falls to default.
     /// </summary>
     public void AjusteLinguagemRollsDeGold()
     {
@@ -78,7 +77,7 @@ public class TabelaSolo : MonoBehaviour
                  PecasPrataPP = "PP";
                  PecasElectroPE = "PE";
                  PecasOuroPO = "PO";
-                 PecasPlatinaPL = "PP";
+                 PecasPlatinaPL = "PL";
                 break;
         }
     }
