@@ -67,33 +67,15 @@ public class ExampleScene
         Idioma idioma = Add<Idioma>("Idioma");
         Text lootText = Add<Text>("LootText");
 
-        TabelaItensMagicosA tabelaA = Add<TabelaItensMagicosA>("TabelaItensMagicosA");
-        tabelaA.LootText = lootText;
-        AddButton("ItensMagicosA", tabelaA.ItensMagicosA);
-        TabelaItensMagicosB tabelaB = Add<TabelaItensMagicosB>("TabelaItensMagicosB");
-        tabelaB.LootText = lootText;
-        AddButton("ItensMagicosB", tabelaB.ItensMagicosB);
-        TabelaItensMagicosC tabelaC = Add<TabelaItensMagicosC>("TabelaItensMagicosC");
-        tabelaC.LootText = lootText;
-        AddButton("ItensMagicosC", tabelaC.ItensMagicosC);
-        TabelaItensMagicosD tabelaD = Add<TabelaItensMagicosD>("TabelaItensMagicosD");
-        tabelaD.LootText = lootText;
-        AddButton("ItensMagicosD", tabelaD.ItensMagicosD);
-        TabelaItensMagicosE tabelaE = Add<TabelaItensMagicosE>("TabelaItensMagicosE");
-        tabelaE.LootText = lootText;
-        AddButton("ItensMagicosE", tabelaE.ItensMagicosE);
-        TabelaItensMagicosF tabelaF = Add<TabelaItensMagicosF>("TabelaItensMagicosF");
-        tabelaF.LootText = lootText;
-        AddButton("ItensMagicosF", tabelaF.ItensMagicosF);
-        TabelaItensMagicosG tabelaG = Add<TabelaItensMagicosG>("TabelaItensMagicosG");
-        tabelaG.LootText = lootText;
-        AddButton("ItensMagicosG", tabelaG.ItensMagicosG);
-        TabelaItensMagicosH tabelaH = Add<TabelaItensMagicosH>("TabelaItensMagicosH");
-        tabelaH.LootText = lootText;
-        AddButton("ItensMagicosH", tabelaH.ItensMagicosH);
-        TabelaItensMagicosI tabelaI = Add<TabelaItensMagicosI>("TabelaItensMagicosI");
-        tabelaI.LootText = lootText;
-        AddButton("ItensMagicosI", tabelaI.ItensMagicosI);
+        AddTable<TabelaItensMagicosA>(lootText, "ItensMagicosA");
+        AddTable<TabelaItensMagicosB>(lootText, "ItensMagicosB");
+        AddTable<TabelaItensMagicosC>(lootText, "ItensMagicosC");
+        AddTable<TabelaItensMagicosD>(lootText, "ItensMagicosD");
+        AddTable<TabelaItensMagicosE>(lootText, "ItensMagicosE");
+        AddTable<TabelaItensMagicosF>(lootText, "ItensMagicosF");
+        AddTable<TabelaItensMagicosG>(lootText, "ItensMagicosG");
+        AddTable<TabelaItensMagicosH>(lootText, "ItensMagicosH");
+        AddTable<TabelaItensMagicosI>(lootText, "ItensMagicosI");
 
         TabelaSolo solo = Add<TabelaSolo>("TabelaSolo");
         solo.gameObject.AddComponent<BotaoRoll>();
@@ -186,6 +168,16 @@ public class ExampleScene
     }
 
     T Add<T>(string name, Transform parent = null) where T : Component => New(name, parent).AddComponent<T>();
+
+    /// <summary>
+    /// A magic-item table on the shared loot text, with its roll button.
+    /// </summary>
+    void AddTable<T>(Text lootText, string roll) where T : MonoBehaviour
+    {
+        T tabela = Add<T>(typeof(T).Name);
+        typeof(T).GetField("LootText").SetValue(tabela, lootText);
+        AddButton(roll, (Action)Delegate.CreateDelegate(typeof(Action), tabela, roll));
+    }
 
     static GameObject Hidden(GameObject gameObject)
     {
