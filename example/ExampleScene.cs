@@ -1,8 +1,8 @@
 // The example plays the engine's part: it builds in code the objects and links that the scene
 // would hold, runs Start, applies the command line in order (Object.field=value sets a script's
 // field, ButtonName presses a button, UniClipboard.SetText=text and UniClipboard.GetText call the
-// clipboard, Drag=x moves the slide panel's content), runs a frame after each and prints what
-// changed. At the end it waits for pending Invoke calls.
+// clipboard, Drag=x moves the slide panel's content), runs a frame after each of those but the
+// field settings, and prints what changed. At the end it waits for pending Invoke calls.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
