@@ -110,11 +110,7 @@ namespace UnityEngine
         public T GetComponent<T>() => gameObject.GetComponent<T>();
     }
 
-    public class Behaviour : Component
-    {
-    }
-
-    public class MonoBehaviour : Behaviour
+    public class MonoBehaviour : Component
     {
         static readonly Stopwatch clock = Stopwatch.StartNew();
         static readonly List<(double time, MonoBehaviour script, string methodName)> pending = new List<(double, MonoBehaviour, string)>();
@@ -176,7 +172,7 @@ namespace UnityEngine
     {
     }
 
-    public class Animator : Behaviour
+    public class Animator : Component
     {
         readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
 
