@@ -192,7 +192,7 @@ public class MenuGarnomex : MonoBehaviour
 		tex.ReadPixels(new Rect(0, 0, width, height), 0, 0);
 		tex.Apply();
 
-		AndroidSocialGate.StartShareIntent ("Compartir en WhatsApp", "Hola Maestro. Pruebe el sistema automático de loto para D&D 5e: \n https://play.google.com/store/apps/details?id=com.Garnomex.Loot", tex, "whatsapp");
+		AndroidSocialGate.StartShareIntent ("Compartir en WhatsApp", "Hola Maestro. Pruebe el sistema automático de loto para D&D 5e: \n https://play.google.com/store/apps/details?id=com.Garnomex.LootES", tex, "whatsapp");
 		Destroy(tex);
 	}
 	

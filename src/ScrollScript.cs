@@ -216,13 +216,13 @@ public class ScrollScript : MonoBehaviour
 
 
                 ClasseBruxoGO.GetComponent<Button>().interactable = false;
-                ClasseBruxoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClasseBruxoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 ClassePatrulheiroGO.GetComponent<Button>().interactable = false;
-                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 ClassePaladinoGO.GetComponent<Button>().interactable = false;
-                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
                 break; //fim - 6 nivel
             case 7: //7 nivel
                 ClasseBardoGO.GetComponent<Button>().interactable = true;
@@ -247,13 +247,13 @@ public class ScrollScript : MonoBehaviour
 
 
                 ClasseBruxoGO.GetComponent<Button>().interactable = false;
-                ClasseBruxoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClasseBruxoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 ClassePatrulheiroGO.GetComponent<Button>().interactable = false;
-                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 ClassePaladinoGO.GetComponent<Button>().interactable = false;
-                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
                 break; //fim - 7 nivel
             case 8: //8 nivel
                 ClasseBardoGO.GetComponent<Button>().interactable = true;
@@ -278,13 +278,13 @@ public class ScrollScript : MonoBehaviour
 
 
                 ClasseBruxoGO.GetComponent<Button>().interactable = false;
-                ClasseBruxoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClasseBruxoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 ClassePatrulheiroGO.GetComponent<Button>().interactable = false;
-                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 ClassePaladinoGO.GetComponent<Button>().interactable = false;
-                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
                 break; //fim - 8 nivel
             case 9: //9 nivel
                 ClasseBardoGO.GetComponent<Button>().interactable = true;
@@ -309,13 +309,13 @@ public class ScrollScript : MonoBehaviour
 
 
                 ClasseBruxoGO.GetComponent<Button>().interactable = false;
-                ClasseBruxoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClasseBruxoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 ClassePatrulheiroGO.GetComponent<Button>().interactable = false;
-                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 ClassePaladinoGO.GetComponent<Button>().interactable = false;
-                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
                 break; //fim - 9 nivel
             // Bruxo has cantrips, so it stays available here, unlike at levels 6 to 9.
             case 10: //Truque(10 nivel)
@@ -345,10 +345,10 @@ public class ScrollScript : MonoBehaviour
 
 
                 ClassePatrulheiroGO.GetComponent<Button>().interactable = false;
-                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePatrulheiroGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 ClassePaladinoGO.GetComponent<Button>().interactable = false;
-                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                ClassePaladinoGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
                 break; //fim Truque(10 nivel)
             // Levels 1 to 5 and the random level (100) are reachable by every class.
             default:
@@ -426,16 +426,16 @@ public class ScrollScript : MonoBehaviour
 
                 //desativa spells
                 SextoNivelGO.GetComponent<Button>().interactable = false;
-                SextoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                SextoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 SetimoNivelGO.GetComponent<Button>().interactable = false;
-                SetimoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                SetimoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 OitavoNivelGO.GetComponent<Button>().interactable = false;
-                OitavoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                OitavoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 NonoNivelGO.GetComponent<Button>().interactable = false;
-                NonoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                NonoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 break;//fim - bruxo
             // No cantrip and nothing above level 5 for this class.
@@ -464,19 +464,19 @@ public class ScrollScript : MonoBehaviour
 
                 //desativa
                 TruqueGO.GetComponent<Button>().interactable = false;
-                TruqueGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                TruqueGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 SextoNivelGO.GetComponent<Button>().interactable = false;
-                SextoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                SextoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 SetimoNivelGO.GetComponent<Button>().interactable = false;
-                SetimoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                SetimoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 OitavoNivelGO.GetComponent<Button>().interactable = false;
-                OitavoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                OitavoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 NonoNivelGO.GetComponent<Button>().interactable = false;
-                NonoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                NonoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 break;//fim - paladino
             case "Patrulheiro": //patrulheiro
@@ -504,19 +504,19 @@ public class ScrollScript : MonoBehaviour
 
                 //desativa
                 TruqueGO.GetComponent<Button>().interactable = false;
-                TruqueGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                TruqueGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 SextoNivelGO.GetComponent<Button>().interactable = false;
-                SextoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                SextoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 SetimoNivelGO.GetComponent<Button>().interactable = false;
-                SetimoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                SetimoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 OitavoNivelGO.GetComponent<Button>().interactable = false;
-                OitavoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                OitavoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 NonoNivelGO.GetComponent<Button>().interactable = false;
-                NonoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(180, 180, 180);
+                NonoNivelGO.gameObject.transform.GetChild(0).GetComponent<Text>().color = new Color(0.7058824f, 0.7058824f, 0.7058824f);
 
                 break;//fim - patrulheiro
             // Only this branch clears the rolled IDs. Choosing Bruxo, Paladino or Patrulheiro

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Static clipboard facade. The board is created on first use and reused, and this getter always
-/// builds AndroidBoard.
+/// Static clipboard facade. The board is created on first use and reused: AndroidBoard on an
+/// Android device, EditorBoard in the editor and on other platforms.
 /// </summary>
 public class UniClipboard
 {
@@ -14,7 +14,11 @@ public class UniClipboard
         {
             if (_board == null)
             {
+#if UNITY_ANDROID && !UNITY_EDITOR
                 _board = new AndroidBoard();
+#else
+                _board = new EditorBoard();
+#endif
             }
 
             return _board;
