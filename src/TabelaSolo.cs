@@ -107,7 +107,7 @@ public class TabelaSolo : MonoBehaviour
                         totalroll = 0;
                         // 5d6 copper, giving 5 to 30. totalroll is reset first because it keeps
                         // its value between calls.
-                        for (int x = 1; x <= 5; x++)
+                        for (int dado = 1; dado <= 5; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -123,7 +123,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 31 && D100 <= 60)
                     {
                         totalroll = 0;
-                        for (int y = 1; y <= 4; y++)
+                        for (int dado = 1; dado <= 4; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -137,7 +137,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 61 && D100 <= 70)
                     {
                         totalroll = 0;
-                        for (int ad = 1; ad <= 3; ad++)
+                        for (int dado = 1; dado <= 3; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -151,7 +151,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 71 && D100 <= 95)
                     {
                         totalroll = 0;
-                        for (int @as = 1; @as <= 3; @as++)
+                        for (int dado = 1; dado <= 3; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -182,7 +182,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 <= 30)
                     {
                         totalroll = 0;
-                        for (int bs = 1; bs <= 4; bs++)
+                        for (int dado = 1; dado <= 4; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -199,7 +199,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 31 && D100 <= 60)
                     {
                         totalroll = 0;
-                        for (int bt = 1; bt <= 6; bt++)
+                        for (int dado = 1; dado <= 6; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -209,7 +209,7 @@ public class TabelaSolo : MonoBehaviour
                         // The second currency uses its own sum, reset here, so it is independent
                         // of totalroll.
                         totalrollDois = 0;
-                        for (int bu = 1; bu <= 2; bu++)
+                        for (int dado = 1; dado <= 2; dado++)
                         {
                             D6 = Random.Range(1, 7);
                             roll = D6;
@@ -224,7 +224,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 61 && D100 <= 70)
                     {
                         totalroll = 0;
-                        for (int bv = 1; bv <= 3; bv++)
+                        for (int dado = 1; dado <= 3; dado++)
                         {
                             D6 = Random.Range(1, 7);
                             roll = D6;
@@ -232,7 +232,7 @@ public class TabelaSolo : MonoBehaviour
                             Debug.Log(roll);                            
                         }
                         totalrollDois = 0;
-                        for (int bw = 1; bw <= 2; bw++)
+                        for (int dado = 1; dado <= 2; dado++)
                         {
                             D6 = Random.Range(1, 7);
                             roll = D6;
@@ -246,7 +246,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 71 && D100 <= 95)
                     {
                         totalroll = 0;
-                        for (int bx = 1; bx <= 4; bx++)
+                        for (int dado = 1; dado <= 4; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -260,7 +260,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 96 && D100 <= 100)
                     {
                         totalroll = 0;
-                        for (int by = 1; by <= 2; by++)
+                        for (int dado = 1; dado <= 2; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -268,7 +268,7 @@ public class TabelaSolo : MonoBehaviour
                             Debug.Log(roll);
                         }
                         totalrollDois = 0;
-                        for (int bz = 1; bz <= 3; bz++)
+                        for (int dado = 1; dado <= 3; dado++)
                         {
                             D6 = Random.Range(1, 7);
                             roll = D6;
@@ -290,7 +290,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 <= 20)
                     {
                         totalroll = 0;
-                        for (int ca = 1; ca <= 4; ca++)
+                        for (int dado = 1; dado <= 4; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -307,7 +307,7 @@ public class TabelaSolo : MonoBehaviour
                     {
                         totalroll = 0;
                         // A loop with one pass is a single d6, giving 1 to 6.
-                        for (int cb = 1; cb <= 1; cb++)
+                        for (int dado = 1; dado <= 1; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -315,7 +315,7 @@ public class TabelaSolo : MonoBehaviour
                             Debug.Log(roll);
                         }
                         totalrollDois = 0;
-                        for (int cc = 1; cc <= 1; cc++)
+                        for (int dado = 1; dado <= 1; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -329,7 +329,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 36 && D100 <= 75)
                     {
                         totalroll = 0;
-                        for (int cd = 1; cd <= 2; cd++)
+                        for (int dado = 1; dado <= 2; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -337,7 +337,7 @@ public class TabelaSolo : MonoBehaviour
                             Debug.Log(roll);                            
                         }
                         totalrollDois = 0;
-                        for (int ce = 1; ce <= 1; ce++)
+                        for (int dado = 1; dado <= 1; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -354,7 +354,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 76 && D100 <= 100)
                     {
                         totalroll = 0;
-                        for (int cf = 1; cf <= 2; cf++)
+                        for (int dado = 1; dado <= 2; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -363,7 +363,7 @@ public class TabelaSolo : MonoBehaviour
                         }
 
                         totalrollDois = 0;
-                        for (int cg = 1; cg <= 2; cg++)
+                        for (int dado = 1; dado <= 2; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -383,7 +383,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 <= 15)
                     {
                         totalroll = 0;
-                        for (int ch = 1; ch <= 2; ch++)
+                        for (int dado = 1; dado <= 2; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -391,7 +391,7 @@ public class TabelaSolo : MonoBehaviour
                             Debug.Log(roll);                            
                         }
                         totalrollDois = 0;
-                        for (int ci = 1; ci <= 8; ci++)
+                        for (int dado = 1; dado <= 8; dado++)
                         {
                             D6 = Random.Range(1, 7);
                             roll = D6;
@@ -406,7 +406,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 16 && D100 <= 55)
                     {
                         totalroll = 0;
-                        for (int cj = 1; cj <= 1; cj++)
+                        for (int dado = 1; dado <= 1; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -415,7 +415,7 @@ public class TabelaSolo : MonoBehaviour
                         }
 
                         totalrollDois = 0;
-                        for (int ck = 1; ck <= 1; ck++)
+                        for (int dado = 1; dado <= 1; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -429,7 +429,7 @@ public class TabelaSolo : MonoBehaviour
                     if (D100 >= 56 && D100 <= 100)
                     {
                         totalroll = 0;
-                        for (int cl = 1; cl <= 1; cl++)
+                        for (int dado = 1; dado <= 1; dado++)
                         {
                              D6 = Random.Range(1, 7);
                             roll = D6;
@@ -437,7 +437,7 @@ public class TabelaSolo : MonoBehaviour
                             Debug.Log(roll);                            
                         }
                         totalrollDois = 0;
-                        for (int cm = 1; cm <= 2; cm++)
+                        for (int dado = 1; dado <= 2; dado++)
                         {
                             D6 = Random.Range(1, 7);
                             roll = D6;
