@@ -70,7 +70,7 @@ public class MenuGarnomex : MonoBehaviour
 
 	public void CompartilharGooglePlus()
 	{
-		AndroidSocialGate.StartGooglePlusShare ("Hola Maestro. Pruebe el sistema automático de loto para D&D 5e:: https://play.google.com/store/apps/details?id=com.Garnomex.LootES", (Texture2D)null);
+		AndroidSocialGate.StartGooglePlusShare ("Hola Maestro. Pruebe el sistema automático de loto para D&D 5e:: https://play.google.com/store/apps/details?id=com.Garnomex.LootES", null);
 	}
 
 	public void CompartilharTwitter()
@@ -108,7 +108,7 @@ public class MenuGarnomex : MonoBehaviour
 
 	public void ContatoCall()
 	{
-		AndroidSocialGate.SendMail ("Hable con nosotros", string.Empty, "Contacto - Contáctenos sobre el D&D Next Loot System!", "contact@loot-menu.example", (Texture2D[])null);
+		AndroidSocialGate.SendMail ("Hable con nosotros", string.Empty, "Contacto - Contáctenos sobre el D&D Next Loot System!", "contact@loot-menu.example", null);
 	}
 
 	public void SobreButton()
